@@ -1,0 +1,10 @@
+namespace VALNEVIK.Huxley.RF.API.FormTemplates.Views
+{
+    public enum TableBorderType
+    {
+        None,
+        All,
+        Inner,
+        Outer
+    }
+}

@@ -1,0 +1,7 @@
+using System.ComponentModel;
+
+namespace VALNEVIK.Huxley.RF.API.Reports.ViewModels
+{
+    public delegate void DataLoadProgressChangedHandler(object sender, ProgressChangedEventArgs e);
+
+}

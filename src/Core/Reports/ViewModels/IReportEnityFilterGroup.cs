@@ -1,0 +1,8 @@
+namespace VALNEVIK.Huxley.RF.API.Reports.ViewModels
+{
+    public interface IReportEnityFilterGroup
+    {
+        void Reset();
+    }
+
+}

@@ -1,0 +1,4 @@
+namespace VALNEVIK.Huxley.RF.API.Reports.ViewModels
+{
+    public delegate void PrintingReportItemHandler(object sender, PrintingReportItemEventArgs e);
+}

@@ -1,0 +1,6 @@
+using VALNEVIK.Huxley.RF.API.Core.Presentation.Events;
+
+namespace VALNEVIK.Huxley.RF.API.Reports.Views
+{
+    public delegate void PreSeparatePagesRoutedEventHandler(object sender, PreSeparatePagesRoutedEventArgs e);
+}

@@ -1,0 +1,9 @@
+namespace VALNEVIK.Huxley.RF.API.Data
+{
+    public enum GstCollectedPaidTypes
+    {
+        Collected,
+        Paid,
+        Both
+    }
+}

@@ -1,0 +1,7 @@
+namespace VALNEVIK.Huxley.RF.API.FormTemplates.Views
+{
+    public interface IFormDataCollectionControl : IFormDataBoundControl
+    {
+        string DataCollection { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace VALNEVIK.Huxley.RF.API.Reports.Views
+{
+    internal class ITaxAmountVarianceView
+    {
+    }
+}
