@@ -2,17 +2,6 @@ using System;
 
 namespace VALNEVIK.Huxley.RF.API.FormTemplates
 {
-    [AttributeUsage(AttributeTargets.Field)]
-    public class FormCategoryAttribute : Attribute
-    {
-        public FormCategoryAttribute(string resourceName)
-        {
-            Name = resourceName;
-        }
-
-        public string Name { get; }
-    }
-
     public enum FormCategories
     {
         None = 0,

@@ -1,5 +1,3 @@
-using Huxley.Utilities.Serialization;
-
 namespace VALNEVIK.Huxley.RF.API.FormTemplates
 {
     public enum FormTemplateType

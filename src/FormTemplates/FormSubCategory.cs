@@ -2,20 +2,6 @@ using System;
 
 namespace VALNEVIK.Huxley.RF.API.FormTemplates
 {
-    [AttributeUsage(AttributeTargets.Field)]
-    public class FormSubCategoryAttribute : Attribute
-    {
-        public FormSubCategoryAttribute(FormCategories category, string resourceName)
-        {
-            Category = category;
-            Name = resourceName;
-        }
-
-        public FormCategories Category { get; }
-
-        public string Name { get; }
-    }
-
     public enum FormSubCategories
     {
         [FormSubCategory(FormCategories.None, "None")]

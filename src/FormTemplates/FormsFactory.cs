@@ -1,23 +1,16 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using VALNEVIK.Huxley.RF.API.Core.Configuration;
 using VALNEVIK.Huxley.RF.API.Core.Models;
 using System.Windows.Documents;
-using VALNEVIK.Huxley.RF.API.Core.Localisation;
-using VALNEVIK.Huxley.RF.API.Core.Resolution;
 using VALNEVIK.Huxley.RF.API.Core.ViewModels;
 using VALNEVIK.Huxley.RF.API.FormTemplates.DataModels;
 using VALNEVIK.Huxley.RF.API.FormTemplates.DataViewModels;
 using VALNEVIK.Huxley.RF.API.FormTemplates.Documents;
 using VALNEVIK.Huxley.RF.API.FormTemplates.Parameters.Cheques;
 using VALNEVIK.Huxley.RF.API.FormTemplates.Parameters.Invoices;
-using VALNEVIK.Huxley.RF.API.FormTemplates.Reports;
-using VALNEVIK.Huxley.RF.API.FormTemplates.ReportXmlManagers;
-using VALNEVIK.Huxley.RF.API.FormTemplates.Storage;
 using VALNEVIK.Huxley.RF.API.FormTemplates.Views;
 using VALNEVIK.Huxley.RF.API.FormTemplates.WorkspaceViewModel;
-using VALNEVIK.Huxley.RF.API.FormTemplates.WorkspaceViewModels;
 using VALNEVIK.Huxley.RF.Resources;
 
 

@@ -1,4 +1,3 @@
-using VALNEVIK.Huxley.RF.API.Core.Presentation.Events;
 
 namespace VALNEVIK.Huxley.RF.API.Reports.Views
 {

@@ -113,10 +113,10 @@ namespace VALNEVIK.Huxley.RF.API.FormTemplates
         /// <param name="formSubCategory">The form sub-category.</param>
         /// <param name="displayName">Name of the displayed form.</param>
         /// <param name="description">The description.</param>
-        /// <param name="ismpsForm">if set to <c>true</c> [ismps form] .</param>
-        public FormTypeAttribute(FormCategories formCategory, FormSubCategories formSubCategory, string displayName, string description, bool ismpsForm) : this(formCategory, formSubCategory, displayName, description)
+        /// <param name="isMPowered">if set to <c>true</c> [ismps form] .</param>
+        public FormTypeAttribute(FormCategories formCategory, FormSubCategories formSubCategory, string displayName, string description, bool isMPowered) : this(formCategory, formSubCategory, displayName, description)
         {
-            IsMPSForm = ismpsForm;
+            IsMPSForm = isMPowered;
         }
 
         /// <summary>

@@ -97,7 +97,7 @@ namespace VALNEVIK.Huxley.RF.API.FormTemplates.Parameters.Cheques
                         Any(a => a.Product == currentProductCode);
                 }
 
-                if (!chequeLayoutMatch)
+                if (chequeLayoutMatch || customAttrs.Length == 0)
                     yield return (ChequeLayout)Enum.Parse(typeof(ChequeLayout), fieldName);
             }
         }
