@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using VALNEVIK.Huxley.API.Configuration;
 using VALNEVIK.Huxley.RF.API.Core.General;
 using VALNEVIK.Huxley.RF.API.FormTemplates;
