@@ -67,7 +67,24 @@ namespace VALNEVIK.Huxley.RF.API.Tests
             while (manager.Count > 0)
                 manager.Undo();
             Assert.Equal(new[] { 12, 11, 10, 9, 8, 7, 6, 5, 4, 3 }, done);
-            Assert.Throws<ArgumentOutOfRangeException>(() => manager.Undo());
+            manager.Undo();
+            Assert.Equal(10, done.Count);
+        }
+
+        private class HostUndoAction : IRFUndoAction
+        {
+            public Action Undo { get; set; }
+            public void Clean() { }
+        }
+
+        [Fact]
+        public void Undoes_an_action_that_the_caller_implements()
+        {
+            var undone = false;
+            var manager = new UndoManager();
+            manager.CreateSimpleUndoList(UndoModes.Update, new List<IRFUndoAction> { new HostUndoAction { Undo = () => undone = true } });
+            manager.Undo();
+            Assert.True(undone);
         }
 
         [Fact]

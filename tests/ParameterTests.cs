@@ -1,5 +1,7 @@
 using System;
+using System.IO;
 using System.Linq;
+using System.Runtime.Serialization.Formatters.Binary;
 using VALNEVIK.Huxley.API.Entities.MPS.ImportAssist;
 using VALNEVIK.Huxley.API.Enums;
 using VALNEVIK.Huxley.RF.API.Core.ViewModels;
@@ -88,6 +90,29 @@ namespace VALNEVIK.Huxley.RF.API.Tests
             Assert.Equal("INV-1", copied.Reference);
             Assert.Equal(12.5m, clone.Total);
             Assert.Null(clone.NotProcessedLines);
+        }
+
+        private static T RoundTrip<T>(T source)
+        {
+            var formatter = new BinaryFormatter();
+            using (var stream = new MemoryStream())
+            {
+                formatter.Serialize(stream, source);
+                stream.Position = 0;
+                return (T)formatter.Deserialize(stream);
+            }
+        }
+
+        [Fact]
+        public void Serialization_keeps_the_entries_and_every_class_s_properties()
+        {
+            var data = RoundTrip(new FormDataParams(3, 4) { CurrencyCode = "NZD", RunWithNoData = true, ReportBatchParameterPeriod = (ReportBatchPeriod)1 });
+            Assert.Equal(new object[] { 3, 4, "NZD", true, true }, new object[] { data.RecordId, data.InvoiceType, data.CurrencyCode, data.RunWithNoData, data.IsReportBatchFlagOn });
+
+            var uid = Guid.NewGuid();
+            var payment = RoundTrip(new ImportAssistPaymentParams(11) { NoOfCopies = 2, Uid = uid, Total = 12.5m, Lines = new[] { new StatementLine { Reference = "INV-1" } } });
+            Assert.Equal(new object[] { 11, 2, uid, 12.5m, "INV-1" },
+                new object[] { payment.RecordId, payment.NoOfCopies, payment.Uid, payment.Total, ((StatementLine)payment.Lines.Single()).Reference });
         }
     }
 }

@@ -41,7 +41,7 @@ namespace VALNEVIK.Huxley.RF.API.Data
         {
             get
             {
-                string shortDatePattern = _shortDatePattern ?? Locale.DateTimeFormat.ShortDatePattern;
+                string shortDatePattern = (AutoRefresh ? null : _shortDatePattern) ?? Locale.DateTimeFormat.ShortDatePattern;
                 return _shortDatePattern = shortDatePattern;
             }
         }
@@ -50,7 +50,7 @@ namespace VALNEVIK.Huxley.RF.API.Data
         {
             get
             {
-                string shortTimePattern = _shortTimePattern ?? Locale.DateTimeFormat.ShortTimePattern;
+                string shortTimePattern = (AutoRefresh ? null : _shortTimePattern) ?? Locale.DateTimeFormat.ShortTimePattern;
                 return _shortTimePattern = shortTimePattern;
             }
         }

@@ -35,8 +35,11 @@ namespace VALNEVIK.Huxley.RF.API.Undo
 
         public void Undo()
         {
+            //nothing left to undo
+            if (CurrentStep < 0) return;
+
             //get the current list of actions
-            foreach (RFUndoAction undoAction in _stackList[CurrentStep].UndoActions)
+            foreach (IRFUndoAction undoAction in _stackList[CurrentStep].UndoActions)
             {
                 undoAction.Undo();
             }

@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.Serialization;
 
 
 namespace VALNEVIK.Huxley.RF.API.Core.ViewModels
@@ -21,6 +22,12 @@ namespace VALNEVIK.Huxley.RF.API.Core.ViewModels
         {
             RecordId = recordId;
             InvoiceType = type;
+        }
+
+        // added for custom serialize
+        public FormDataParams(SerializationInfo info, StreamingContext context)
+            : base(info, context)
+        {
         }
 
         // added for cloning

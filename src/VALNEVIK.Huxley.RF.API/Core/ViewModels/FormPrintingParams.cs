@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.Serialization;
 
 namespace VALNEVIK.Huxley.RF.API.Core.ViewModels
 {
@@ -9,6 +10,12 @@ namespace VALNEVIK.Huxley.RF.API.Core.ViewModels
         public FormPrintingParams() : this(0)
         {
 
+        }
+
+        // added for custom serialize
+        public FormPrintingParams(SerializationInfo info, StreamingContext context)
+            : base(info, context)
+        {
         }
 
         public FormPrintingParams(FormPrintingParams copySource) :

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using VALNEVIK.Huxley.API.Entities.MPS.ImportAssist;
 
@@ -19,6 +20,12 @@ namespace VALNEVIK.Huxley.RF.API.Core.ViewModels
 
         public ImportAssistPaymentParams(int recordId)
             : base(recordId)
+        {
+        }
+
+        // added for custom serialize
+        public ImportAssistPaymentParams(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         {
         }
 

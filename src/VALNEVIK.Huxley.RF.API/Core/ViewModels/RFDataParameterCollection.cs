@@ -1,6 +1,7 @@
 using VALNEVIK.Huxley.API.Enums;
 using System;
 using System.Collections.Generic;
+using System.Reflection;
 using System.Runtime.Serialization;
 
 namespace VALNEVIK.Huxley.RF.API.Core.ViewModels
@@ -81,7 +82,11 @@ namespace VALNEVIK.Huxley.RF.API.Core.ViewModels
         public RFDataParameterCollection(SerializationInfo info, StreamingContext context)
             : base(info, context)
         {
-            // nothing needed here as the base class handles it
+            // the base class restores the entries only; the fields of this and derived classes are restored here
+            foreach (var field in SerializedFields())
+            {
+                field.SetValue(this, info.GetValue(field.DeclaringType.Name + "." + field.Name, field.FieldType));
+            }
         }
 
         // addded for cloning
@@ -105,6 +110,27 @@ namespace VALNEVIK.Huxley.RF.API.Core.ViewModels
                 else
                 {
                     this.Add(key, dataParams[key]);
+                }
+            }
+        }
+
+        public override void GetObjectData(SerializationInfo info, StreamingContext context)
+        {
+            base.GetObjectData(info, context);
+            foreach (var field in SerializedFields())
+            {
+                info.AddValue(field.DeclaringType.Name + "." + field.Name, field.GetValue(this), field.FieldType);
+            }
+        }
+
+        private IEnumerable<FieldInfo> SerializedFields()
+        {
+            for (var type = GetType(); type != typeof(Dictionary<string, object>); type = type.BaseType)
+            {
+                foreach (var field in type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                {
+                    if (!field.IsNotSerialized)
+                        yield return field;
                 }
             }
         }
