@@ -110,19 +110,19 @@ namespace VALNEVIK.Huxley.RF.API.FormTemplates
                 object[] attrs = memInfo[0].GetCustomAttributes(typeof(FormTypeAttribute), true);
                 if (attrs.Length > 0)
                 {
-                    var l = attrs[0] as FormTypeAttribute;
-                    if (l != null)
+                    var attribute = attrs[0] as FormTypeAttribute;
+                    if (attribute != null)
                     {
-                        FormTemplateDisplayName = !string.IsNullOrEmpty(l.FormDisplayName)
-                                                    ? l.FormDisplayName
+                        FormTemplateDisplayName = !string.IsNullOrEmpty(attribute.FormDisplayName)
+                                                    ? attribute.FormDisplayName
                                                     : memInfo[0].Name;
-                        this.Category = l.FormCategory;
-                        this.SubCategory = l.FormSubCategory;
-                        if (!string.IsNullOrEmpty(l.FormDescription))
+                        this.Category = attribute.FormCategory;
+                        this.SubCategory = attribute.FormSubCategory;
+                        if (!string.IsNullOrEmpty(attribute.FormDescription))
                         {
-                            FormDescription = RFLocalisationUtil.GetRFLocalisedText(l.FormDescription);
+                            FormDescription = RFLocalisationUtil.GetRFLocalisedText(attribute.FormDescription);
                         }
-                        IsMPSForm = l.IsMPSForm;
+                        IsMPSForm = attribute.IsMPSForm;
                     }
                 }
             }
@@ -139,10 +139,10 @@ namespace VALNEVIK.Huxley.RF.API.FormTemplates
                 object[] attrs = memInfo[0].GetCustomAttributes(typeof(FormCategoryAttribute), true);
                 if (attrs.Length > 0)
                 {
-                    var l = attrs[0] as FormCategoryAttribute;
-                    if (l != null)
+                    var attribute = attrs[0] as FormCategoryAttribute;
+                    if (attribute != null)
                     {
-                        FormCategoryDirectoryName = l.DirectoryName;
+                        FormCategoryDirectoryName = attribute.DirectoryName;
                     }
                 }
             }
@@ -159,10 +159,10 @@ namespace VALNEVIK.Huxley.RF.API.FormTemplates
                 object[] attrs = memInfo[0].GetCustomAttributes(typeof(FormSubCategoryAttribute), true);
                 if (attrs.Length > 0)
                 {
-                    var l = attrs[0] as FormSubCategoryAttribute;
-                    if (l != null)
+                    var attribute = attrs[0] as FormSubCategoryAttribute;
+                    if (attribute != null)
                     {
-                        FormSubCategoryDirectoryName = l.DirectoryName;
+                        FormSubCategoryDirectoryName = attribute.DirectoryName;
                     }
                 }
             }

@@ -27,8 +27,8 @@ namespace VALNEVIK.Huxley.RF.API.FormTemplates
             var allFormTypeNames = Enum.GetNames(typeof(FormTemplateType));
             foreach (var formName in allFormTypeNames)
             {
-                var l = typeof(FormTemplateType).GetField(formName);
-                if (l != null && l.GetCustomAttributes(typeof(FormTypeAttribute), false).Length <= 0)
+                var field = typeof(FormTemplateType).GetField(formName);
+                if (field != null && field.GetCustomAttributes(typeof(FormTypeAttribute), false).Length <= 0)
                     continue;
                 
                 var formType = (FormTemplateType)Enum.Parse(typeof(FormTemplateType), formName);
@@ -78,10 +78,10 @@ namespace VALNEVIK.Huxley.RF.API.FormTemplates
                 object[] attrs = memInfo[0].GetCustomAttributes(typeof(FormCategoryAttribute), true);
                 if (attrs.Length > 0)
                 {
-                    var l = attrs[0] as FormCategoryAttribute;
-                    if (l != null)
+                    var attribute = attrs[0] as FormCategoryAttribute;
+                    if (attribute != null)
                     {
-                        return l.DirectoryName;
+                        return attribute.DirectoryName;
                     }
                 }
             }
@@ -101,10 +101,10 @@ namespace VALNEVIK.Huxley.RF.API.FormTemplates
                 object[] attrs = memInfo[0].GetCustomAttributes(typeof(FormSubCategoryAttribute), true);
                 if (attrs.Length > 0)
                 {
-                    var l = attrs[0] as FormSubCategoryAttribute;
-                    if (l != null)
+                    var attribute = attrs[0] as FormSubCategoryAttribute;
+                    if (attribute != null)
                     {
-                        return l.DirectoryName;
+                        return attribute.DirectoryName;
                     }
                 }
             }
@@ -126,11 +126,11 @@ namespace VALNEVIK.Huxley.RF.API.FormTemplates
             if (attrs.Length <= 0)
                 return null;
 
-            var l = attrs[0] as FormSubCategoryAttribute;
-            if (l == null)
+            var attribute = attrs[0] as FormSubCategoryAttribute;
+            if (attribute == null)
                 return null;
             else
-                return l.FormCategory.ToString();
+                return attribute.FormCategory.ToString();
         }
     }
 }
