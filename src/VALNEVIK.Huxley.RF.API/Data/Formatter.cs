@@ -41,8 +41,7 @@ namespace VALNEVIK.Huxley.RF.API.Data
         {
             get
             {
-                string shortDatePattern = (AutoRefresh ? null : _shortDatePattern) ?? Locale.DateTimeFormat.ShortDatePattern;
-                return _shortDatePattern = shortDatePattern;
+                return _shortDatePattern = (AutoRefresh ? null : _shortDatePattern) ?? Locale.DateTimeFormat.ShortDatePattern;
             }
         }
 
@@ -50,8 +49,7 @@ namespace VALNEVIK.Huxley.RF.API.Data
         {
             get
             {
-                string shortTimePattern = (AutoRefresh ? null : _shortTimePattern) ?? Locale.DateTimeFormat.ShortTimePattern;
-                return _shortTimePattern = shortTimePattern;
+                return _shortTimePattern = (AutoRefresh ? null : _shortTimePattern) ?? Locale.DateTimeFormat.ShortTimePattern;
             }
         }
 

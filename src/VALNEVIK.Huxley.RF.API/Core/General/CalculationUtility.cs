@@ -139,8 +139,7 @@ namespace VALNEVIK.Huxley.RF.API.Core.General
 
         public static NumberFormatInfo GetNumberFormatInfo()
         {
-            var info = new NumberFormatInfo { NumberNegativePattern = 0, NumberDecimalDigits = 1 };
-            return info;
+            return new NumberFormatInfo { NumberNegativePattern = 0, NumberDecimalDigits = 1 };
         }
         #endregion
     }
