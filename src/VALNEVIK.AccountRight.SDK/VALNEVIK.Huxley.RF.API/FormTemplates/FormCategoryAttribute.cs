@@ -113,7 +113,7 @@ namespace VALNEVIK.Huxley.RF.API.FormTemplates
         /// <param name="formSubCategory">The form sub-category.</param>
         /// <param name="displayName">Name of the displayed form.</param>
         /// <param name="description">The description.</param>
-        /// <param name="isMPowered">if set to <c>true</c> [ismps form] .</param>
+        /// <param name="isMPowered">if set to <c>true</c>, this is an M-Powered (MPS) form.</param>
         public FormTypeAttribute(FormCategories formCategory, FormSubCategories formSubCategory, string displayName, string description, bool isMPowered) : this(formCategory, formSubCategory, displayName, description)
         {
             IsMPSForm = isMPowered;
