@@ -45,10 +45,7 @@ namespace VALNEVIK.Huxley.RF.API.Undo
             }
             //remove the most recently pushed item from the undo list
             _stackList.RemoveAt(CurrentStep);
-            if (CurrentStep >= 0)
-            {
-                CurrentStep--;
-            }
+            CurrentStep--;
         }
 
         public void Reset()
