@@ -11,6 +11,9 @@ using VALNEVIK.Huxley.RF.API.Undo;
 using VALNEVIK.Huxley.UI.API.Base;
 using Xunit;
 
+// Mono's assembly loader can crash when test classes load references on several threads at once.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace VALNEVIK.Huxley.RF.API.Tests
 {
     public class FormatterTests
